@@ -36,8 +36,8 @@ namespace TelerikTestGrid
 
 		protected void Wizard_NextButtonClick(object sender, WizardNavigationEventArgs e)
 		{
-			// Advances one step beyond the default Next behaviour; with three steps, Next from
-			// Step1 ends on Step3.
+			// The Wizard honours an index set here and skips its own move, so Next from Step1
+			// ends on Step2.
 			Wizard.ActiveStepIndex++;
 		}
 
